@@ -530,7 +530,7 @@ namespace VideoWallpaperCreator
             resources.ApplyResources(PlayButton, SettingKeyLookup.Get(26997));
             PlayButton.Image = Images.media_play;
             PlayButton.Name = SettingKeyLookup.Get(26997);
-            PlayButton.Click += new System.EventHandler(StartSlideshow);
+            PlayButton.Click += new System.EventHandler(buttonTest_Click);
             // 
             // toolStripSeparator9
             // 
@@ -542,14 +542,14 @@ namespace VideoWallpaperCreator
             resources.ApplyResources(StopButton, SettingKeyLookup.Get(27051));
             StopButton.Image = Images.media_stop;
             StopButton.Name = SettingKeyLookup.Get(27051);
-            StopButton.Click += new System.EventHandler(StopSlideshow);
+            StopButton.Click += new System.EventHandler(toolStripButtonStop_Click);
             // 
             // tsbCheckPreview
             // 
             resources.ApplyResources(tsbCheckPreview, SettingKeyLookup.Get(27066));
             tsbCheckPreview.Image = Images.information1;
             tsbCheckPreview.Name = SettingKeyLookup.Get(27066);
-            tsbCheckPreview.Click += new System.EventHandler(OnTestStart);
+            tsbCheckPreview.Click += new System.EventHandler(toolStripButtonStart_Click);
             // 
             // tsbCreateWallpaper
             // 
@@ -608,7 +608,7 @@ namespace VideoWallpaperCreator
             // 
             ct_addSingleFile.Name = SettingKeyLookup.Get(27284);
             resources.ApplyResources(ct_addSingleFile, SettingKeyLookup.Get(27284));
-            ct_addSingleFile.Click += new System.EventHandler(OnAddFileClick);
+            ct_addSingleFile.Click += new System.EventHandler(menuStripFileAdd_Click);
             // 
             // ct_opencurrentfolder
             // 
@@ -712,7 +712,7 @@ namespace VideoWallpaperCreator
             // 
             ct_editOption1.Name = SettingKeyLookup.Get(28143);
             resources.ApplyResources(ct_editOption1, SettingKeyLookup.Get(28143));
-            ct_editOption1.Click += new System.EventHandler(ct_editOption1_Click);
+            ct_editOption1.Click += new System.EventHandler(cmdSafeAll_Click);
             // 
             // ct_editOption2
             // 
@@ -747,13 +747,13 @@ namespace VideoWallpaperCreator
             // 
             FfmpegMode1MenuItem.Name = SettingKeyLookup.Get(28412);
             resources.ApplyResources(FfmpegMode1MenuItem, SettingKeyLookup.Get(28412));
-            FfmpegMode1MenuItem.Click += new System.EventHandler(OnFfmpegMode1Click);
+            FfmpegMode1MenuItem.Click += new System.EventHandler(menuStripDifferenceMode_AND_PreviousRenderItem_Click);
             // 
             // FfmpegMode2MenuItem
             // 
             FfmpegMode2MenuItem.Name = SettingKeyLookup.Get(28475);
             resources.ApplyResources(FfmpegMode2MenuItem, SettingKeyLookup.Get(28475));
-            FfmpegMode2MenuItem.Click += new System.EventHandler(OnFfmpegMode2Click);
+            FfmpegMode2MenuItem.Click += new System.EventHandler(menuStripDifferenceMode_PreviousRenderMinusThisRenderItem_Click);
             // 
             // ct_sep_4
             // 
@@ -765,14 +765,14 @@ namespace VideoWallpaperCreator
             MinimizeToTrayMenuItem.CheckOnClick = true;
             MinimizeToTrayMenuItem.Name = SettingKeyLookup.Get(28577);
             resources.ApplyResources(MinimizeToTrayMenuItem, SettingKeyLookup.Get(28577));
-            MinimizeToTrayMenuItem.Click += new System.EventHandler(OnMinimizeToTrayChanged);
+            MinimizeToTrayMenuItem.Click += new System.EventHandler(menuStripRunAtWindowsStartup_Click);
             // 
             // LoopVideosMenuItem
             // 
             LoopVideosMenuItem.CheckOnClick = true;
             LoopVideosMenuItem.Name = SettingKeyLookup.Get(28652);
             resources.ApplyResources(LoopVideosMenuItem, SettingKeyLookup.Get(28652));
-            LoopVideosMenuItem.Click += new System.EventHandler(OnLoopVideosChanged);
+            LoopVideosMenuItem.Click += new System.EventHandler(menuStripLoopVideos_Click);
             // 
             // ct_wallpaperMenu
             // 
@@ -1132,7 +1132,7 @@ namespace VideoWallpaperCreator
             rdbFast.Name = SettingKeyLookup.Get(30438);
             rdbFast.TabStop = true;
             rdbFast.UseVisualStyleBackColor = true;
-            rdbFast.Click += new System.EventHandler(ApplyFastPreset);
+            rdbFast.Click += new System.EventHandler(toolStripButtonRespacingLarge_Click);
             // 
             // rdbSlow
             // 
@@ -1141,7 +1141,7 @@ namespace VideoWallpaperCreator
             rdbSlow.Name = SettingKeyLookup.Get(30467);
             rdbSlow.TabStop = true;
             rdbSlow.UseVisualStyleBackColor = true;
-            rdbSlow.Click += new System.EventHandler(ApplySlowPreset);
+            rdbSlow.Click += new System.EventHandler(toolStripButtonRespacingSmall_Click);
             // 
             // label2
             // 
@@ -1151,12 +1151,12 @@ namespace VideoWallpaperCreator
             // 
             // SlideTimer
             // 
-            SlideTimer.Tick += new System.EventHandler(ShowNextWallpaper);
+            SlideTimer.Tick += new System.EventHandler(ViewNext);
             // 
             // ReloadTimer
             // 
             ReloadTimer.Interval = 60000;
-            ReloadTimer.Tick += new System.EventHandler(OnTestEnd);
+            ReloadTimer.Tick += new System.EventHandler(SlideshowTimer_Tick);
             // 
             // RunAtStartupCheckBox
             // 
@@ -1164,7 +1164,7 @@ namespace VideoWallpaperCreator
             RunAtStartupCheckBox.ForeColor = System.Drawing.Color.DarkBlue;
             RunAtStartupCheckBox.Name = SettingKeyLookup.Get(30496);
             RunAtStartupCheckBox.UseVisualStyleBackColor = true;
-            RunAtStartupCheckBox.Click += new System.EventHandler(OnRunAtStartupChanged);
+            RunAtStartupCheckBox.Click += new System.EventHandler(checkBoxRunOnWindowsStartup_CheckedChanged);
             // 
             // notifyIcon
             // 
@@ -1188,14 +1188,14 @@ namespace VideoWallpaperCreator
             PlayMenuItem.Image = Images.media_play;
             PlayMenuItem.Name = SettingKeyLookup.Get(30551);
             resources.ApplyResources(PlayMenuItem, SettingKeyLookup.Get(30551));
-            PlayMenuItem.Click += new System.EventHandler(StartSlideshow);
+            PlayMenuItem.Click += new System.EventHandler(buttonTest_Click);
             // 
             // stopToolStripMenuItem
             // 
             stopToolStripMenuItem.Image = Images.media_stop;
             stopToolStripMenuItem.Name = SettingKeyLookup.Get(30596);
             resources.ApplyResources(stopToolStripMenuItem, SettingKeyLookup.Get(30596));
-            stopToolStripMenuItem.Click += new System.EventHandler(StopSlideshow);
+            stopToolStripMenuItem.Click += new System.EventHandler(toolStripButtonStop_Click);
             // 
             // toolStripMenuItem3
             // 
@@ -1206,7 +1206,7 @@ namespace VideoWallpaperCreator
             // 
             restoreToolStripMenuItem.Name = SettingKeyLookup.Get(30676);
             resources.ApplyResources(restoreToolStripMenuItem, SettingKeyLookup.Get(30676));
-            restoreToolStripMenuItem.Click += new System.EventHandler(OnRestoreFromTray);
+            restoreToolStripMenuItem.Click += new System.EventHandler(notifyIconTray_MouseClick);
             // 
             // toolStripMenuItem5
             // 
@@ -1245,7 +1245,7 @@ namespace VideoWallpaperCreator
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMain_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(frmMain_FormClosed);
             this.Load += new System.EventHandler(frmMain_Load);
-            this.Resize += new System.EventHandler(OnResize);
+            this.Resize += new System.EventHandler(Application_Resize);
             contextMenuStrip1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)pbScreenAspect).EndInit();
             panel1.ResumeLayout(false);
@@ -1264,5 +1264,131 @@ namespace VideoWallpaperCreator
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        private System.ComponentModel.IContainer components = null;
+        internal System.Windows.Forms.OpenFileDialog ofdVideoFile;
+        internal System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem playToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem fullScreenToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem openFolderToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem copyToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem informationsToolStripMenuItem;
+        internal System.Windows.Forms.Timer statusTimer;
+        internal System.Windows.Forms.ToolTip toolTip1;
+        internal GlowButton.GlowButton btnMute;
+        internal GlowButton.GlowButton btnStop;
+        internal GlowButton.GlowButton btnPlay;
+        internal GlowButton.GlowButton btnFullScreen;
+        internal GlowButton.GlowButton btnSelectedStart;
+        internal System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
+        internal System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        internal System.Windows.Forms.PictureBox pbScreenAspect;
+        internal System.Windows.Forms.Panel panel1;
+        internal MediaSlider.MediaSlider sldrVolume;
+        internal MediaSlider.MediaSlider sldrStatus;
+        internal System.Windows.Forms.Label lblStatus;
+        internal System.Windows.Forms.StatusStrip statusStrip1;
+        internal System.Windows.Forms.ToolStripStatusLabel curTimeStatus;
+        internal System.Windows.Forms.ToolStripStatusLabel curLblStatus;
+        internal System.Windows.Forms.ToolStripStatusLabel totalTimeStatus;
+        internal System.Windows.Forms.ToolStripStatusLabel totalLblStatus;
+        internal System.Windows.Forms.ToolStrip toolStrip1;
+        internal System.Windows.Forms.ToolStripSplitButton tsbAdd;
+        internal System.Windows.Forms.ToolStripButton tsbRemove;
+        internal System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        internal System.Windows.Forms.ToolStripButton tsbUp;
+        internal System.Windows.Forms.ToolStripButton tsbDown;
+        internal System.Windows.Forms.ToolStripButton tsbDuplicate;
+        internal System.Windows.Forms.ToolStripButton tsbPaste;
+        internal System.Windows.Forms.ToolStripButton PlayButton;
+        internal System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        internal System.Windows.Forms.ToolStripButton StopButton;
+        internal System.Windows.Forms.ToolStripButton tsbCheckPreview;
+        internal System.Windows.Forms.ToolStripButton tsbCreateWallpaper;
+        internal System.Windows.Forms.MenuStrip menuStrip1;
+        internal System.Windows.Forms.ToolStripMenuItem ct_fileMenu;
+        internal System.Windows.Forms.ToolStripMenuItem ct_addFile;
+        internal System.Windows.Forms.ToolStripMenuItem ct_addFolder;
+        internal System.Windows.Forms.ToolStripMenuItem ct_addSingleFile;
+        internal System.Windows.Forms.ToolStripMenuItem ct_opencurrentfolder;
+        internal System.Windows.Forms.ToolStripMenuItem ct_copyFiles;
+        internal System.Windows.Forms.ToolStripMenuItem ct_pasteAppend;
+        internal System.Windows.Forms.ToolStripMenuItem ct_saveList;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_1;
+        internal System.Windows.Forms.ToolStripMenuItem ct_exit;
+        internal System.Windows.Forms.ToolStripMenuItem ct_exitOption;
+        internal System.Windows.Forms.ToolStripMenuItem ct_editMenu;
+        internal System.Windows.Forms.ToolStripMenuItem ct_removeSelected;
+        internal System.Windows.Forms.ToolStripMenuItem ct_moveTop;
+        internal System.Windows.Forms.ToolStripMenuItem ct_moveUp;
+        internal System.Windows.Forms.ToolStripMenuItem ct_moveDown;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_2;
+        internal System.Windows.Forms.ToolStripMenuItem ct_moveEnd;
+        internal System.Windows.Forms.ToolStripMenuItem ct_editOption1;
+        internal System.Windows.Forms.ToolStripMenuItem ct_editOption2;
+        internal System.Windows.Forms.ToolStripMenuItem ct_options;
+        internal System.Windows.Forms.ToolStripMenuItem whenFinishedToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_3;
+        internal System.Windows.Forms.ToolStripMenuItem FfmpegMode1MenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem FfmpegMode2MenuItem;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_4;
+        internal System.Windows.Forms.ToolStripMenuItem MinimizeToTrayMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem LoopVideosMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem ct_wallpaperMenu;
+        internal System.Windows.Forms.ToolStripMenuItem createWallpaperToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem ct_wallpaperOption;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_5;
+        internal System.Windows.Forms.ToolStripMenuItem ct_selectLanguage;
+        internal System.Windows.Forms.ToolStripMenuItem languages1ToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem languages2ToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem ct_infoItem;
+        internal System.Windows.Forms.ToolStripMenuItem ct_buy;
+        internal System.Windows.Forms.ToolStripMenuItem ct_buyNow;
+        internal System.Windows.Forms.ToolStripMenuItem ct_buyOption;
+        internal System.Windows.Forms.ToolStripMenuItem ct_socialMedia;
+        internal System.Windows.Forms.ToolStripMenuItem ct_facebook;
+        internal System.Windows.Forms.ToolStripMenuItem ct_twitter;
+        internal System.Windows.Forms.ToolStripMenuItem ct_googlePlus;
+        internal System.Windows.Forms.ToolStripMenuItem ct_linkedin;
+        internal System.Windows.Forms.ToolStripMenuItem ct_emailEmail2Friend;
+        internal System.Windows.Forms.ToolStripMenuItem ct_Help;
+        internal System.Windows.Forms.ToolStripMenuItem ct_contents;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_6;
+        internal System.Windows.Forms.ToolStripMenuItem ct_DonationsMenu;
+        internal System.Windows.Forms.ToolStripMenuItem ct_donations;
+        internal System.Windows.Forms.ToolStripMenuItem ct_twitterFollow;
+        internal System.Windows.Forms.ToolStripMenuItem ct_urlVisit;
+        internal System.Windows.Forms.ToolStripSeparator ct_sep_7;
+        internal System.Windows.Forms.ToolStripMenuItem ct_donationLinking;
+        internal System.Windows.Forms.ToolStripMenuItem ct_wikiSite;
+        internal System.Windows.Forms.ToolStripMenuItem ct_about;
+        internal System.Windows.Forms.DataGridView dgVideo;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        internal System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn1;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        internal System.Windows.Forms.DataGridViewImageColumn dataGridViewImageColumn2;
+        internal System.Windows.Forms.Timer timer1;
+        internal System.Windows.Forms.Timer timer2;
+        internal System.Windows.Forms.Timer timer3;
+        internal System.Windows.Forms.Label label1;
+        internal System.Windows.Forms.Label label3;
+        internal System.Windows.Forms.Label label4;
+        internal System.Windows.Forms.NumericUpDown MinimumBox;
+        internal System.Windows.Forms.NumericUpDown IntervalBox;
+        internal System.Windows.Forms.NumericUpDown nudImageMaxDisplayTime;
+        internal System.Windows.Forms.RadioButton rdbFast;
+        internal System.Windows.Forms.RadioButton rdbSlow;
+        internal System.Windows.Forms.Label label2;
+        internal System.Windows.Forms.Timer SlideTimer;
+        internal System.Windows.Forms.Timer ReloadTimer;
+        internal System.Windows.Forms.CheckBox RunAtStartupCheckBox;
+        internal System.Windows.Forms.NotifyIcon notifyIcon;
+        internal System.Windows.Forms.ContextMenuStrip notifyIconContextMenu;
+        internal System.Windows.Forms.ToolStripMenuItem PlayMenuItem;
+        internal System.Windows.Forms.ToolStripMenuItem stopToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripSeparator toolStripMenuItem3;
+        internal System.Windows.Forms.ToolStripMenuItem restoreToolStripMenuItem;
+        internal System.Windows.Forms.ToolStripSeparator toolStripMenuItem5;
+        internal System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
     }
 }

@@ -1,20 +1,47 @@
 using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using System.Runtime.Versioning;
 
-using Excel;
 using GlowButton;
 using System.Threading;
 using System.Web;
 
-using S = MediaSlider.ucMediaSlider;
 using VideoWallpaperCreator.Properties;
 
 namespace VideoWallpaperCreator
 { 
   public partial class frmMain : CustomForm
   {
+    /// <summary>
+    /// The video list the grid shows: a file's path, its associated icon and its Safe mark.
+    /// </summary>
+    internal DataTable ImagesTable = new DataTable();
+    private List<WallpaperImage> _wallpaperImages = new List<WallpaperImage>();
+    private int _minWallpaperIndex;
+    private int _maxWallpaperIndex;
+    private bool _programmaticallyChangingForm;
+
+    public frmMain()
+    {
+      InitializeComponent();
+      ImagesTable.Columns.Add(SettingKeyLookup.Get(23305), typeof(string));
+      ImagesTable.Columns.Add(SettingKeyLookup.Get(23288), typeof(Image));
+      ImagesTable.Columns.Add("Safe", typeof(bool));
+    }
+
+    internal void AddFile(string path)
+    {
+      ImagesTable.Rows.Add(path, Icon.ExtractAssociatedIcon(path).ToBitmap(), false);
+    }
+
     private void cmdSafeAll_Click(System.Object sender, System.EventArgs e)
     {
       // Every row is reset to false, whatever the button's name suggests.
@@ -24,8 +51,8 @@ namespace VideoWallpaperCreator
 
     private void menuStripDifferenceMode_AND_PreviousRenderItem_Click(System.Object sender, System.EventArgs e)
     {
-      menuStripDifferenceMode_AND_PreviousRenderItem.Checked = true;
-      menuStripDifferenceMode_PreviousRenderMinusThisRenderItem.Checked = false;
+      FfmpegMode1MenuItem.Checked = true;
+      FfmpegMode2MenuItem.Checked = false;
       // Menu item 1 and item 2 are mutually exclusive; the stored value 1 or 2 records which one
       // is checked.
       Settings.Default.FFMPEG64Bit = 1;
@@ -33,8 +60,8 @@ namespace VideoWallpaperCreator
 
     private void menuStripDifferenceMode_PreviousRenderMinusThisRenderItem_Click(System.Object sender, System.EventArgs e)
     {
-      menuStripDifferenceMode_AND_PreviousRenderItem.Checked = false;
-      menuStripDifferenceMode_PreviousRenderMinusThisRenderItem.Checked = true;
+      FfmpegMode1MenuItem.Checked = false;
+      FfmpegMode2MenuItem.Checked = true;
       Settings.Default.FFMPEG64Bit = 2;
     }
 
@@ -42,14 +69,14 @@ namespace VideoWallpaperCreator
     {
       // Large spacing pairs radius 10 with a 100 gap; small spacing pairs radius 1 with a 2000
       // gap.
-      numSpawnRadius.Value = 10;
-      numGapBetweenSpawns.Value = 100;
+      MinimumBox.Value = 10;
+      IntervalBox.Value = 100;
     }
 
     private void toolStripButtonRespacingSmall_Click(System.Object sender, System.EventArgs e)
     {
-      numSpawnRadius.Value = 1;
-      numGapBetweenSpawns.Value = 2000;
+      MinimumBox.Value = 1;
+      IntervalBox.Value = 2000;
     }
 
     private void buttonTest_Click(System.Object sender, System.EventArgs e)
@@ -57,8 +84,8 @@ namespace VideoWallpaperCreator
       try
       {
         Cursor = Cursors.WaitCursor;
-        Settings.Default.Interval = (int)numGapBetweenSpawns.Value;
-        _slideShowTimer.Interval = Settings.Default.Interval;
+        Settings.Default.Interval = (int)IntervalBox.Value;
+        SlideTimer.Interval = Settings.Default.Interval;
         string[] files = Directory.GetFiles(VideoWallpaperMaker.WallpaperImagesFolder);
         this._wallpaperImages.Clear();
         for (int i = 0; i < files.Length; i++)
@@ -69,26 +96,26 @@ namespace VideoWallpaperCreator
         _minWallpaperIndex = 0;
         // With no files this becomes -1, making the range empty.
         this._maxWallpaperIndex = _wallpaperImages.Count - 1;
-        this._slideShowTimer.Enabled = true;
-        toolStripButtonStart.Enabled = false;
-        toolStripButtonStop.Enabled = true;
-        ViewNext();
+        this.SlideTimer.Enabled = true;
+        PlayButton.Enabled = false;
+        StopButton.Enabled = true;
+        ViewNext(null, null);
       }
       finally { Cursor = null; }
     }
 
     private void toolStripButtonStop_Click(System.Object sender, System.EventArgs e)
     {
-      _slideShowTimer.Enabled = false;
-      _windowStateCheckerDelayTimer.Enabled = false;
+      SlideTimer.Enabled = false;
+      ReloadTimer.Enabled = false;
       System.Threading.Thread.Sleep(1000);
 
       // The one-second sleep runs on the UI thread after both timers are disabled, so the form
       // stays unresponsive for that second before the old wallpaper is restored.
       VideoWallpaperMaker.RestoreOldWallpaper();
-      toolStripButtonStart.Enabled = VideoWallpaperMaker.GetPlayingEnabled();
-      menuStripStartStop.Enabled = toolStripButtonStart.Enabled;
-      toolStripButtonStop.Enabled = false;
+      PlayButton.Enabled = VideoWallpaperMaker.GetPlayingEnabled();
+      PlayMenuItem.Enabled = PlayButton.Enabled;
+      StopButton.Enabled = false;
     }
 
     private void ViewNext(object sender, EventArgs e)
@@ -104,13 +131,13 @@ namespace VideoWallpaperCreator
         if (Settings.Default.LoopVideos)
           _minWallpaperIndex = 0;
         else
-          _slideShowTimer.Enabled = false;
+          SlideTimer.Enabled = false;
       }
     }
 
     /// <summary>
-    /// The first tick of the slideshow timer ends the whole test, so the gap value set in
-    /// buttonTest_Click is the test length, not a per-image delay.
+    /// ReloadTimer's first tick, 60 seconds after toolStripButtonStart_Click, ends the whole
+    /// test; the gap value set in buttonTest_Click stays the per-image delay.
     /// </summary>
     private void SlideshowTimer_Tick(object sender, EventArgs e)
     {
@@ -137,23 +164,23 @@ Continue with Test?"));
         f.Show(this);
       }
       buttonTest_Click(null, null);
-      _windowStateCheckerDelayTimer.Enabled = true;
+      ReloadTimer.Enabled = true;
 
-      toolStripButtonStop.Enabled = true;
+      StopButton.Enabled = true;
     }
 
     private void checkBoxRunOnWindowsStartup_CheckedChanged(object sender, EventArgs e)
     {
-      bool ok = RunOnWindowsStartupHelper.SetRunAtWindowsStartup(checkBoxRunOnWindowsStartup.Checked, VideoWallpaperMaker.APPLICATIONNAME);
+      bool ok = RunOnWindowsStartupHelper.SetRunAtWindowsStartup(RunAtStartupCheckBox.Checked, VideoWallpaperMaker.APPLICATIONNAME);
       // When the startup setting cannot be written, the check box is flipped back so it matches
       // the actual state; that flip raises this handler once more.
       if(!ok)
-        checkBoxRunOnWindowsStartup.Checked = !checkBoxRunOnWindowsStartup.Checked;
+        RunAtStartupCheckBox.Checked = !RunAtStartupCheckBox.Checked;
     }
 
     private void menuStripRunAtWindowsStartup_Click(System.Object sender, System.EventArgs e)
     {
-      Settings.Default.MinimizeToSystemTray = menuStripRunAtWindowsStartup.Checked;
+      Settings.Default.MinimizeToSystemTray = MinimizeToTrayMenuItem.Checked;
     }
 
     /// <summary>
@@ -188,14 +215,14 @@ Continue with Test?"));
         Show();
         Visible = true;
         BringToFront();
-        Application_SizeChanged();
+        Application_Resize(null, null);
       }
       finally { _programmaticallyChangingForm = false; }
     }
 
     private void menuStripLoopVideos_Click(System.Object sender, System.EventArgs e)
     {
-      Settings.Default.LoopVideos = menuStripLoopVideos.Checked;
+      Settings.Default.LoopVideos = LoopVideosMenuItem.Checked;
     }
 
     #region application messages
@@ -238,6 +265,310 @@ Continue with Test?"));
     {
       AddFile(Path.Combine(Application.StartupPath, "SampleFiles.csv"));
     }
+
+    #region video list
+    /// <summary>
+    /// The rows of ImagesTable selected in the grid, in list order.
+    /// </summary>
+    private List<DataRow> SelectedDataRows()
+    {
+      List<DataRow> rows = new List<DataRow>();
+      foreach (DataGridViewRow row in dgVideo.SelectedRows)
+        rows.Add(((DataRowView)row.DataBoundItem).Row);
+      rows.Sort((a, b) => ImagesTable.Rows.IndexOf(a).CompareTo(ImagesTable.Rows.IndexOf(b)));
+      return rows;
+    }
+
+    private List<string> ListedFiles(IEnumerable<DataRow> rows)
+    {
+      List<string> files = new List<string>();
+      foreach (DataRow row in rows)
+        files.Add((string)row[SettingKeyLookup.Get(23305)]);
+      return files;
+    }
+
+    private string CurrentFile()
+    {
+      return (string)((DataRowView)dgVideo.CurrentRow.DataBoundItem)[SettingKeyLookup.Get(23305)];
+    }
+
+    /// <summary>
+    /// Moves the current row to the place that place gives for its index, kept inside the list,
+    /// and leaves it the one row selected.
+    /// </summary>
+    private void MoveCurrentRow(Func<int, int> place)
+    {
+      if (dgVideo.CurrentRow == null)
+        return;
+      DataRow row = ((DataRowView)dgVideo.CurrentRow.DataBoundItem).Row;
+      int to = Math.Max(0, Math.Min(ImagesTable.Rows.Count - 1, place(ImagesTable.Rows.IndexOf(row))));
+      DataRow moved = ImagesTable.NewRow();
+      moved.ItemArray = row.ItemArray;
+      ImagesTable.Rows.Remove(row);
+      ImagesTable.Rows.InsertAt(moved, to);
+      dgVideo.ClearSelection();
+      dgVideo.CurrentCell = dgVideo.Rows[to].Cells[0];
+      dgVideo.Rows[to].Selected = true;
+    }
+
+    private void tsbAdd_ButtonClick(object sender, EventArgs e)
+    {
+      ofdVideoFile.Multiselect = true;
+      if (ofdVideoFile.ShowDialog(this) == DialogResult.OK)
+        foreach (string file in ofdVideoFile.FileNames)
+          AddFile(file);
+    }
+
+    private void tsbAdd_DropDownItemClicked(object sender, ToolStripItemClickedEventArgs e)
+    {
+    }
+
+    private void ct_addFolder_Click(object sender, EventArgs e)
+    {
+      if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
+        foreach (string file in Directory.GetFiles(folderBrowserDialog1.SelectedPath))
+          AddFile(file);
+    }
+
+    private void dgVideo_DragEnter(object sender, DragEventArgs e)
+    {
+      e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Copy : DragDropEffects.None;
+    }
+
+    private void dgVideo_DragOver(object sender, DragEventArgs e)
+    {
+      dgVideo_DragEnter(sender, e);
+    }
+
+    private void dgVideo_DragDrop(object sender, DragEventArgs e)
+    {
+      foreach (string file in (string[])e.Data.GetData(DataFormats.FileDrop))
+        AddFile(file);
+    }
+
+    private void tsbPaste_Click(object sender, EventArgs e)
+    {
+      foreach (string file in Clipboard.GetFileDropList())
+        AddFile(file);
+    }
+
+    private void ct_pasteAppend_Click(object sender, EventArgs e)
+    {
+      tsbPaste_Click(sender, e);
+    }
+
+    private void copyToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+      StringCollection files = new StringCollection();
+      files.AddRange(ListedFiles(SelectedDataRows()).ToArray());
+      if (files.Count > 0)
+        Clipboard.SetFileDropList(files);
+    }
+
+    private void ct_copyFiles_Click(object sender, EventArgs e)
+    {
+      copyToolStripMenuItem_Click(sender, e);
+    }
+
+    private void tsbRemove_Click(object sender, EventArgs e)
+    {
+      foreach (DataRow row in SelectedDataRows())
+        ImagesTable.Rows.Remove(row);
+    }
+
+    private void tsbUp_Click(object sender, EventArgs e)
+    {
+      MoveCurrentRow(i => i - 1);
+    }
+
+    private void tsbDown_Click(object sender, EventArgs e)
+    {
+      MoveCurrentRow(i => i + 1);
+    }
+
+    private void ct_moveTop_Click(object sender, EventArgs e)
+    {
+      MoveCurrentRow(i => 0);
+    }
+
+    private void ct_moveEnd_Click(object sender, EventArgs e)
+    {
+      MoveCurrentRow(i => int.MaxValue);
+    }
+
+    private void tsbDuplicate_Click(object sender, EventArgs e)
+    {
+      foreach (DataRow row in SelectedDataRows())
+        ImagesTable.Rows.Add(row.ItemArray);
+    }
+
+    private void ct_saveList_Click(object sender, EventArgs e)
+    {
+      if (saveFileDialog1.ShowDialog(this) == DialogResult.OK)
+        File.WriteAllLines(saveFileDialog1.FileName, ListedFiles(ImagesTable.Rows.Cast<DataRow>()));
+    }
+
+    private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
+    {
+      e.Cancel = dgVideo.SelectedRows.Count == 0;
+    }
+
+    private void playToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+      Process.Start(CurrentFile());
+    }
+
+    private void fullScreenToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void openFolderToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+      Process.Start(Path.GetDirectoryName(CurrentFile()));
+    }
+
+    private void ct_opencurrentfolder_Click(object sender, EventArgs e)
+    {
+      if (dgVideo.CurrentRow != null)
+        openFolderToolStripMenuItem_Click(sender, e);
+    }
+
+    private void informationsToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+      string file = CurrentFile();
+      MessageBox.Show(this, VideoProbe.FfmpegHelper.ParseMediaInfo(file, VideoProbe.FfmpegHelper.RunFfmpegProbe(file)).Text, VideoWallpaperMaker.APPLICATIONNAME);
+    }
+
+    private void ct_editOption2_Click(object sender, EventArgs e)
+    {
+    }
+    #endregion
+
+    #region wallpaper
+    private void tsbCreateWallpaper_Click(object sender, EventArgs e)
+    {
+      try
+      {
+        Cursor = Cursors.WaitCursor;
+        StringBuilder report = new StringBuilder();
+        foreach (BatchResult result in VideoWallpaperMaker.CreateWallpaperImages(ListedFiles(ImagesTable.Rows.Cast<DataRow>()), IntervalBox.Value))
+          report.AppendLine(result.Outfilepath + " : " + (result.HasError ? "Error: " : "") + result.Msg);
+        PlayButton.Enabled = VideoWallpaperMaker.GetPlayingEnabled();
+        PlayMenuItem.Enabled = PlayButton.Enabled;
+        MessageBox.Show(this, report.ToString(), VideoWallpaperMaker.APPLICATIONNAME);
+      }
+      finally { Cursor = null; }
+    }
+
+    private void ct_wallpaperOption_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void statusTimer_Tick(object sender, EventArgs e)
+    {
+    }
+
+    private void timer1_Tick(object sender, EventArgs e)
+    {
+    }
+
+    private void timer2_Tick(object sender, EventArgs e)
+    {
+    }
+
+    private void timer3_Tick(object sender, EventArgs e)
+    {
+    }
+    #endregion
+
+    #region window
+    private void frmMain_Load(object sender, EventArgs e)
+    {
+      dgVideo.DataSource = ImagesTable;
+      FfmpegMode1MenuItem.Checked = Settings.Default.FFMPEG64Bit == 1;
+      FfmpegMode2MenuItem.Checked = Settings.Default.FFMPEG64Bit == 2;
+      MinimizeToTrayMenuItem.Checked = Settings.Default.MinimizeToSystemTray;
+      LoopVideosMenuItem.Checked = Settings.Default.LoopVideos;
+      IntervalBox.Value = Settings.Default.Interval;
+      PlayButton.Enabled = VideoWallpaperMaker.GetPlayingEnabled();
+      PlayMenuItem.Enabled = PlayButton.Enabled;
+      StopButton.Enabled = false;
+    }
+
+    private void frmMain_FormClosing(object sender, FormClosingEventArgs e)
+    {
+      Settings.Default.Save();
+    }
+
+    private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
+    {
+      VideoWallpaperMaker.RestoreOldWallpaper();
+    }
+
+    private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+      Close();
+    }
+
+    private void ct_exitOption_Click(object sender, EventArgs e)
+    {
+    }
+
+    private void ct_about_Click(object sender, EventArgs e)
+    {
+      MessageBox.Show(this, VideoWallpaperMaker.APPLICATIONNAME + " " + Application.ProductVersion, VideoWallpaperMaker.APPLICATIONNAME);
+    }
+    #endregion
+
+    #region web
+    private void OpenWebsite(object sender, EventArgs e)
+    {
+      Process.Start(Settings.Default.WebsiteUrl);
+    }
+
+    private void ct_urlVisit_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_wikiSite_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_contents_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_twitterFollow_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_donations_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_DonationsMenu_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_donationLinking_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_buyNow_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+    private void ct_buyOption_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
+
+    /// <summary>
+    /// Opens address with the product's site appended, encoded.
+    /// </summary>
+    private void ShareWebsite(string address)
+    {
+      Process.Start(address + HttpUtility.UrlEncode(Settings.Default.WebsiteUrl));
+    }
+
+    private void ct_facebook_Click(object sender, EventArgs e)
+    {
+      ShareWebsite("https://www.facebook.com/sharer/sharer.php?u=");
+    }
+
+    private void ct_twitter_Click(object sender, EventArgs e)
+    {
+      ShareWebsite("https://twitter.com/intent/tweet?url=");
+    }
+
+    private void ct_googlePlus_Click(object sender, EventArgs e)
+    {
+      ShareWebsite("https://plus.google.com/share?url=");
+    }
+
+    private void ct_linkedin_Click(object sender, EventArgs e)
+    {
+      ShareWebsite("https://www.linkedin.com/shareArticle?mini=true&url=");
+    }
+
+    private void ct_emailEmail2Friend_Click(object sender, EventArgs e)
+    {
+      ShareWebsite("mailto:?subject=" + HttpUtility.UrlEncode(VideoWallpaperMaker.APPLICATIONNAME) + "&body=");
+    }
+    #endregion
 
     protected override void Dispose(bool disposing)
     {
