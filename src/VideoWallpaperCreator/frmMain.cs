@@ -503,6 +503,7 @@ Continue with Test?"));
     private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
     {
       VideoWallpaperMaker.RestoreOldWallpaper();
+      notifyIcon.Visible = false;
     }
 
     private void exitToolStripMenuItem_Click(object sender, EventArgs e)
