@@ -415,7 +415,7 @@ Continue with Test?"));
 
     private void playToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      Process.Start(CurrentFile());
+      Open(CurrentFile());
     }
 
     private void fullScreenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -424,7 +424,7 @@ Continue with Test?"));
 
     private void openFolderToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      Process.Start(Path.GetDirectoryName(CurrentFile()));
+      Open(Path.GetDirectoryName(CurrentFile()));
     }
 
     private void ct_opencurrentfolder_Click(object sender, EventArgs e)
@@ -522,9 +522,24 @@ Continue with Test?"));
     #endregion
 
     #region web
+    /// <summary>
+    /// Opens a file, folder or address with the program the system gives it; says so when none can.
+    /// </summary>
+    private void Open(string target)
+    {
+      try
+      {
+        Process.Start(target);
+      }
+      catch (System.ComponentModel.Win32Exception ex)
+      {
+        MessageBox.Show(this, target + "\r\n" + ex.Message, VideoWallpaperMaker.APPLICATIONNAME);
+      }
+    }
+
     private void OpenWebsite(object sender, EventArgs e)
     {
-      Process.Start(Settings.Default.WebsiteUrl);
+      Open(Settings.Default.WebsiteUrl);
     }
 
     private void ct_urlVisit_Click(object sender, EventArgs e) { OpenWebsite(sender, e); }
@@ -542,7 +557,7 @@ Continue with Test?"));
     /// </summary>
     private void ShareWebsite(string address)
     {
-      Process.Start(address + HttpUtility.UrlEncode(Settings.Default.WebsiteUrl));
+      Open(address + HttpUtility.UrlEncode(Settings.Default.WebsiteUrl));
     }
 
     private void ct_facebook_Click(object sender, EventArgs e)
