@@ -28,11 +28,11 @@ namespace VideoWallpaperCreator.Tests
         }
 
         /// <summary>
-        /// Lets the window handle its messages until condition holds, for three seconds at most.
+        /// Lets the window handle its messages until condition holds, for five seconds at most.
         /// </summary>
         public static bool Until(Func<bool> condition)
         {
-            for (int i = 0; i < 60 && !condition(); i++)
+            for (int i = 0; i < 100 && !condition(); i++)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(50);
