@@ -139,10 +139,12 @@ namespace VideoProbe
 					}
 					catch { }
 					// en-GB uses "." as the decimal separator, so "29.97" parses the same under
-					// any user locale. If no "fps" token was found, frameRate is empty and Parse
-					// throws out of this method.
-					minfo.FramesPerSecond = decimal.Parse(frameRate, new System.Globalization.CultureInfo("en-GB"));
-					minfo.Bitrate = decimal.Parse(bitRate, new System.Globalization.CultureInfo("en-GB"));
+					// any user locale. A value whose token was not found, as on an audio Stream
+					// line, is left unset.
+					if (frameRate != "")
+						minfo.FramesPerSecond = decimal.Parse(frameRate, new System.Globalization.CultureInfo("en-GB"));
+					if (bitRate != "")
+						minfo.Bitrate = decimal.Parse(bitRate, new System.Globalization.CultureInfo("en-GB"));
 					minfo.VideoFormat = parts[1];
 				}
 				else if (line.StartsWith("Video"))
@@ -150,10 +152,13 @@ namespace VideoProbe
 					var index = line.IndexOf(":");
 					// Searches the whole dump rather than this line, so it always reports the
 					// first "Codec ID" entry. The text from after the label to the end of that
-					// line is copied, including the colon.
+					// line is copied, including the colon. A dump without one reports no codec.
 					var i = info.IndexOf("Codec ID");
-					var i2 = info.IndexOf("\r\n", i);
-					text += Labels.Translate("Video Codec") + " : " + info.Substring(i + ("Codec ID").Length, i2 - i - ("Codec ID").Length) + "\r\n";
+					if (i >= 0)
+					{
+						var i2 = info.IndexOf("\r\n", i);
+						text += Labels.Translate("Video Codec") + " : " + info.Substring(i + ("Codec ID").Length, i2 - i - ("Codec ID").Length) + "\r\n";
+					}
 					copyLine = false;
 				}
 				else if (line.StartsWith("File size"))
@@ -188,8 +193,10 @@ namespace VideoProbe
 					catch { }
 
 				}
-				else if (line.StartsWith("Duration"))
+				else if (!isGeneral && line.StartsWith("Duration"))
 				{
+					// Before the General section a Duration line is only read; from there on the
+					// time section below reports it.
 					copyLine = false;
 					var index = line.IndexOf(":");
 					var milisecond = decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
@@ -199,7 +206,7 @@ namespace VideoProbe
 					copyLine = false;
 					var index = line.IndexOf(":");
 					text += Labels.Translate("Video Format") + " : " + line.Substring(index + 1) + "\r\n";
-					minfo.VideoAspect = line.Substring(index + 1) + "\r\n";
+					minfo.VideoAspect = line.Substring(index + 1);
 				}
 				else if (line.StartsWith("Audio"))
 				{
@@ -208,10 +215,13 @@ namespace VideoProbe
 					text += Labels.Translate("Format") + " : " + line.Substring(index + 1) + "\r\n";
 					minfo.AudioFormat = line.Substring(index + 1);
 					// Like the codec lookup, this takes the first "Format" line in the entire
-					// dump, not the one in the audio section.
+					// dump, not the one in the audio section, and reports none when there is none.
 					var i = info.IndexOf("Format");
-					var i2 = info.IndexOf("\r\n", i);
-					text += Labels.Translate("Format") + " : " + info.Substring(i + ("Format").Length, i2 - i - ("Format").Length) + "\r\n";
+					if (i >= 0)
+					{
+						var i2 = info.IndexOf("\r\n", i);
+						text += Labels.Translate("Format") + " : " + info.Substring(i + ("Format").Length, i2 - i - ("Format").Length) + "\r\n";
+					}
 				}
 				else if (isGeneral && line.StartsWith("Bit rate "))
 				{
@@ -237,10 +247,14 @@ namespace VideoProbe
 					var index = line.IndexOf(":");
 					text += Labels.Translate("Channels") + " : " + line.Substring(index + 1) + "\r\n";
 					// Exact match including the leading space after the colon; any other channel
-					// text is recorded as "5.1".
+					// text than one or two channels is recorded as "5.1".
 					if (line.Substring(index + 1) == " 2 channels")
 					{
 						minfo.Channels = "Stereo";
+					}
+					else if (line.Substring(index + 1) == " 1 channel")
+					{
+						minfo.Channels = "Mono";
 					}
 					else
 					{

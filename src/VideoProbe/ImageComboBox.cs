@@ -42,6 +42,7 @@ namespace VideoProbe
             ImageComboItem item;
             Size imgsize = imageList.ImageSize;
             Rectangle bounds = ea.Bounds;
+            SolidBrush brush = new SolidBrush(ea.ForeColor);
 
             try
             {
@@ -51,24 +52,25 @@ namespace VideoProbe
                     imageList.Draw(ea.Graphics, bounds.Left, bounds.Top, item.ImageIndex);
                     // The label is shifted right by the image width so it does not overlap the
                     // picture.
-                    ea.Graphics.DrawString(item.Label, ea.Font, new SolidBrush(ea.ForeColor), bounds.Left + imgsize.Width, bounds.Top);
+                    ea.Graphics.DrawString(item.Label, ea.Font, brush, bounds.Left + imgsize.Width, bounds.Top);
                 }
                 else
                 {
-                    ea.Graphics.DrawString(item.Label, ea.Font, new SolidBrush(ea.ForeColor), bounds.Left, bounds.Top);
+                    ea.Graphics.DrawString(item.Label, ea.Font, brush, bounds.Left, bounds.Top);
                 }
             }
             catch
             {
                 if (ea.Index != -1)
                 {
-                    ea.Graphics.DrawString(Items[ea.Index].ToString(), ea.Font, new SolidBrush(ea.ForeColor), bounds.Left, bounds.Top);
+                    ea.Graphics.DrawString(Items[ea.Index].ToString(), ea.Font, brush, bounds.Left, bounds.Top);
                 }
                 else
                 {
-                    ea.Graphics.DrawString(this.Text, ea.Font, new SolidBrush(ea.ForeColor), bounds.Left, bounds.Top);
+                    ea.Graphics.DrawString(this.Text, ea.Font, brush, bounds.Left, bounds.Top);
                 }
             }
+            brush.Dispose();
 
             base.OnDrawItem(ea);
         }

@@ -44,9 +44,9 @@ namespace VideoWallpaperCreator
 
     private void cmdSafeAll_Click(System.Object sender, System.EventArgs e)
     {
-      // Every row is reset to false, whatever the button's name suggests.
+      // Every row is marked safe.
       for (int i = 0; i < ImagesTable.Rows.Count; i++)
-        ImagesTable.Rows[i]["Safe"] = false; 
+        ImagesTable.Rows[i]["Safe"] = true; 
     }
 
     private void menuStripDifferenceMode_AND_PreviousRenderItem_Click(System.Object sender, System.EventArgs e)
@@ -120,8 +120,12 @@ namespace VideoWallpaperCreator
 
     private void ViewNext(object sender, EventArgs e)
     {
-      // The index is not checked before use, so an empty images folder makes the list empty and
-      // this lookup throws.
+      // An empty images folder leaves nothing to show, so the timer stops.
+      if (_wallpaperImages.Count == 0)
+      {
+        SlideTimer.Enabled = false;
+        return;
+      }
       bool ok = VideoWallpaperMaker.SetWallpaper(_wallpaperImages[_minWallpaperIndex].Filepath);
       _minWallpaperIndex++;
       // After the last image the index wraps to 0 when looping is on; otherwise the timer stops
@@ -173,7 +177,7 @@ Continue with Test?"));
     {
       bool ok = RunOnWindowsStartupHelper.SetRunAtWindowsStartup(RunAtStartupCheckBox.Checked, VideoWallpaperMaker.APPLICATIONNAME);
       // When the startup setting cannot be written, the check box is flipped back so it matches
-      // the actual state; that flip raises this handler once more.
+      // the actual state; the designer wires this handler to Click, so that flip doesn't raise it.
       if(!ok)
         RunAtStartupCheckBox.Checked = !RunAtStartupCheckBox.Checked;
     }
@@ -247,8 +251,9 @@ Continue with Test?"));
           BringToFront();
         }
       }
-      else if (m.Msg == MessageHelper.WM_ACTIVATEAPP)
+      else if (m.Msg == MessageHelper.WM_ACTIVATEAPP && m.WParam != IntPtr.Zero)
       {
+        // Only activation resurfaces the window; deactivation (wParam 0) leaves it where it is.
         // resurface this application
         Show();
         WindowState = FormWindowState.Normal;

@@ -7,7 +7,7 @@ namespace VideoWallpaperCreator.Tests
     public class RuleTests
     {
         const string Dump =
-            "General\r\nComplete name : {0}\r\nFormat : MPEG-4\r\nFile size : 2048\r\nOverall bit rate : 500 kb/s\r\n" +
+            "General\r\nComplete name : {0}\r\nFormat : MPEG-4\r\nFile size : 2048\r\nDuration : 90\r\nOverall bit rate : 500 kb/s\r\n" +
             "Video\r\nCodec ID : avc1\r\nStream avc 4:2:0 8bit 25 fps 1200 kb/s\r\nWidth : 64\r\nHeight : 48\r\nDisplay aspect ratio : 4:3\r\n" +
             "Audio\r\nBit rate : 128000\r\nSampling rate : 48000\r\nChannel(s) : {1}\r\n";
 
@@ -22,6 +22,7 @@ namespace VideoWallpaperCreator.Tests
             MediaInfo info = Parse("2 channels");
             Assert.Contains("-- General-- \r\n " + Videos.A + " : ", info.Text);
             Assert.Contains("Overall bit rate :  500 kb/s", info.Text);
+            Assert.Contains("-- Time -- \r\nDuration : 00:01:30", info.Text);
             Assert.Contains("-- Video-- \r\nVideo Codec :  : avc1", info.Text);
             Assert.Contains("-- Audio-- ", info.Text);
             Assert.Equal("avc", info.VideoFormat);
@@ -30,7 +31,7 @@ namespace VideoWallpaperCreator.Tests
             Assert.Equal(1200m, info.Bitrate);
             Assert.Equal(64, info.VideoWidth);
             Assert.Equal(48, info.VideoHeight);
-            Assert.Equal(" 4:3\r\n", info.VideoAspect);
+            Assert.Equal(" 4:3", info.VideoAspect);
             Assert.Equal("Audio", info.AudioFormat);
             Assert.Equal(128m, info.AudioBitrate);
             Assert.Equal(48000m, info.AudioSamplingRate);
@@ -45,6 +46,16 @@ namespace VideoWallpaperCreator.Tests
             Assert.Contains("Size (Mb) : " + (new FileInfo(Videos.A).Length / 1024m / 1024m).ToString("0.00"), info.Text);
             Assert.DoesNotContain("-- General-- ", info.Text);
             Assert.Equal(0, info.VideoWidth);
+        }
+
+        [Fact]
+        public void MediaInfoLeavesOutWhatTheDumpLacks()
+        {
+            MediaInfo info = FfmpegHelper.ParseMediaInfo(Videos.A,
+                "Video\r\nStream avc 4:2:0 8bit 25 fps\r\nAudio\r\nStream aac 48000 stereo 128 kb/s\r\n");
+            Assert.DoesNotContain("Video Codec", info.Text);
+            Assert.Equal(25m, info.FramesPerSecond);
+            Assert.Equal(128m, info.Bitrate);
         }
 
         [Theory]

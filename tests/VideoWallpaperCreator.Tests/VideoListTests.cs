@@ -128,13 +128,11 @@ namespace VideoWallpaperCreator.Tests
         }
 
         [Fact]
-        public void EditsFirstOptionClearsEverySafeMark()
+        public void EditsFirstOptionMarksEveryRowSafe()
         {
             frmMain form = OpenWith(Videos.A, Videos.B);
-            form.ImagesTable.Rows[0]["Safe"] = true;
-            form.ImagesTable.Rows[1]["Safe"] = true;
             form.ct_editOption1.PerformClick();
-            Assert.All(form.ImagesTable.Rows.Cast<System.Data.DataRow>(), row => Assert.Equal(false, row["Safe"]));
+            Assert.All(form.ImagesTable.Rows.Cast<System.Data.DataRow>(), row => Assert.Equal(true, row["Safe"]));
             form.Close();
         }
     }

@@ -126,6 +126,17 @@ namespace VideoWallpaperCreator.Tests
         }
 
         [Fact]
+        public void FlashTestWithoutFramesLeavesTheWallpaper()
+        {
+            Frames();
+            frmMain form = OpenToPlay(true);
+            form.tsbCheckPreview.PerformClick();
+            Assert.Equal(OldWallpaper, Ui.Wallpaper);
+            Assert.False(form.SlideTimer.Enabled);
+            form.Close();
+        }
+
+        [Fact]
         public void PresetsSetBothBoxes()
         {
             frmMain form = Ui.Open();

@@ -66,13 +66,19 @@ namespace VideoWallpaperCreator.Tests
         }
 
         [Fact]
-        public void OnlyTheSingleInstanceMessageBringsTheWindowBack()
+        public void OnlyTheSingleInstanceMessageAndActivationBringTheWindowBack()
         {
             frmMain form = Ui.Open();
             form.Hide();
             Send(form, "ANOTHER TEXT");
             Assert.False(form.Visible);
             Send(form, "SINGLEINSTANCEMESSAGE");
+            Assert.True(form.Visible);
+
+            form.Hide();
+            Send(form, MessageHelper.WM_ACTIVATEAPP, IntPtr.Zero, IntPtr.Zero);
+            Assert.False(form.Visible);
+            Send(form, MessageHelper.WM_ACTIVATEAPP, new IntPtr(1), IntPtr.Zero);
             Assert.True(form.Visible);
             form.Close();
         }
@@ -82,9 +88,14 @@ namespace VideoWallpaperCreator.Tests
             MessageHelper.COPYDATASTRUCT data = new MessageHelper.COPYDATASTRUCT { lpData = text, cbData = text.Length + 1 };
             IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(data));
             Marshal.StructureToPtr(data, lParam, false);
-            Message m = Message.Create(form.Handle, MessageHelper.WM_COPYDATA, IntPtr.Zero, lParam);
-            typeof(frmMain).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { m });
+            Send(form, MessageHelper.WM_COPYDATA, IntPtr.Zero, lParam);
             Marshal.FreeHGlobal(lParam);
+        }
+
+        static void Send(frmMain form, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            Message m = Message.Create(form.Handle, msg, wParam, lParam);
+            typeof(frmMain).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { m });
         }
     }
 }
