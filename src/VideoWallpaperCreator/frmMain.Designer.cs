@@ -530,7 +530,7 @@ namespace VideoWallpaperCreator
             resources.ApplyResources(PlayButton, SettingKeyLookup.Get(26997));
             PlayButton.Image = Images.media_play;
             PlayButton.Name = SettingKeyLookup.Get(26997);
-            PlayButton.Click += new System.EventHandler(buttonTest_Click);
+            PlayButton.Click += new System.EventHandler(StartSlideshow);
             // 
             // toolStripSeparator9
             // 
@@ -542,14 +542,14 @@ namespace VideoWallpaperCreator
             resources.ApplyResources(StopButton, SettingKeyLookup.Get(27051));
             StopButton.Image = Images.media_stop;
             StopButton.Name = SettingKeyLookup.Get(27051);
-            StopButton.Click += new System.EventHandler(toolStripButtonStop_Click);
+            StopButton.Click += new System.EventHandler(StopSlideshow);
             // 
             // tsbCheckPreview
             // 
             resources.ApplyResources(tsbCheckPreview, SettingKeyLookup.Get(27066));
             tsbCheckPreview.Image = Images.information1;
             tsbCheckPreview.Name = SettingKeyLookup.Get(27066);
-            tsbCheckPreview.Click += new System.EventHandler(toolStripButtonStart_Click);
+            tsbCheckPreview.Click += new System.EventHandler(OnTestStart);
             // 
             // tsbCreateWallpaper
             // 
@@ -608,7 +608,7 @@ namespace VideoWallpaperCreator
             // 
             ct_addSingleFile.Name = SettingKeyLookup.Get(27284);
             resources.ApplyResources(ct_addSingleFile, SettingKeyLookup.Get(27284));
-            ct_addSingleFile.Click += new System.EventHandler(menuStripFileAdd_Click);
+            ct_addSingleFile.Click += new System.EventHandler(OnAddFileClick);
             // 
             // ct_opencurrentfolder
             // 
@@ -747,13 +747,13 @@ namespace VideoWallpaperCreator
             // 
             FfmpegMode1MenuItem.Name = SettingKeyLookup.Get(28412);
             resources.ApplyResources(FfmpegMode1MenuItem, SettingKeyLookup.Get(28412));
-            FfmpegMode1MenuItem.Click += new System.EventHandler(menuStripDifferenceMode_AND_PreviousRenderItem_Click);
+            FfmpegMode1MenuItem.Click += new System.EventHandler(OnFfmpegMode1Click);
             // 
             // FfmpegMode2MenuItem
             // 
             FfmpegMode2MenuItem.Name = SettingKeyLookup.Get(28475);
             resources.ApplyResources(FfmpegMode2MenuItem, SettingKeyLookup.Get(28475));
-            FfmpegMode2MenuItem.Click += new System.EventHandler(menuStripDifferenceMode_PreviousRenderMinusThisRenderItem_Click);
+            FfmpegMode2MenuItem.Click += new System.EventHandler(OnFfmpegMode2Click);
             // 
             // ct_sep_4
             // 
@@ -765,14 +765,14 @@ namespace VideoWallpaperCreator
             MinimizeToTrayMenuItem.CheckOnClick = true;
             MinimizeToTrayMenuItem.Name = SettingKeyLookup.Get(28577);
             resources.ApplyResources(MinimizeToTrayMenuItem, SettingKeyLookup.Get(28577));
-            MinimizeToTrayMenuItem.Click += new System.EventHandler(menuStripRunAtWindowsStartup_Click);
+            MinimizeToTrayMenuItem.Click += new System.EventHandler(OnMinimizeToTrayChanged);
             // 
             // LoopVideosMenuItem
             // 
             LoopVideosMenuItem.CheckOnClick = true;
             LoopVideosMenuItem.Name = SettingKeyLookup.Get(28652);
             resources.ApplyResources(LoopVideosMenuItem, SettingKeyLookup.Get(28652));
-            LoopVideosMenuItem.Click += new System.EventHandler(menuStripLoopVideos_Click);
+            LoopVideosMenuItem.Click += new System.EventHandler(OnLoopVideosChanged);
             // 
             // ct_wallpaperMenu
             // 
@@ -1132,7 +1132,7 @@ namespace VideoWallpaperCreator
             rdbFast.Name = SettingKeyLookup.Get(30438);
             rdbFast.TabStop = true;
             rdbFast.UseVisualStyleBackColor = true;
-            rdbFast.Click += new System.EventHandler(toolStripButtonRespacingLarge_Click);
+            rdbFast.Click += new System.EventHandler(ApplyFastPreset);
             // 
             // rdbSlow
             // 
@@ -1141,7 +1141,7 @@ namespace VideoWallpaperCreator
             rdbSlow.Name = SettingKeyLookup.Get(30467);
             rdbSlow.TabStop = true;
             rdbSlow.UseVisualStyleBackColor = true;
-            rdbSlow.Click += new System.EventHandler(toolStripButtonRespacingSmall_Click);
+            rdbSlow.Click += new System.EventHandler(ApplySlowPreset);
             // 
             // label2
             // 
@@ -1151,12 +1151,12 @@ namespace VideoWallpaperCreator
             // 
             // SlideTimer
             // 
-            SlideTimer.Tick += new System.EventHandler(ViewNext);
+            SlideTimer.Tick += new System.EventHandler(ShowNextWallpaper);
             // 
             // ReloadTimer
             // 
             ReloadTimer.Interval = 60000;
-            ReloadTimer.Tick += new System.EventHandler(SlideshowTimer_Tick);
+            ReloadTimer.Tick += new System.EventHandler(OnTestEnd);
             // 
             // RunAtStartupCheckBox
             // 
@@ -1164,7 +1164,7 @@ namespace VideoWallpaperCreator
             RunAtStartupCheckBox.ForeColor = System.Drawing.Color.DarkBlue;
             RunAtStartupCheckBox.Name = SettingKeyLookup.Get(30496);
             RunAtStartupCheckBox.UseVisualStyleBackColor = true;
-            RunAtStartupCheckBox.Click += new System.EventHandler(checkBoxRunOnWindowsStartup_CheckedChanged);
+            RunAtStartupCheckBox.Click += new System.EventHandler(OnRunAtStartupChanged);
             // 
             // notifyIcon
             // 
@@ -1188,14 +1188,14 @@ namespace VideoWallpaperCreator
             PlayMenuItem.Image = Images.media_play;
             PlayMenuItem.Name = SettingKeyLookup.Get(30551);
             resources.ApplyResources(PlayMenuItem, SettingKeyLookup.Get(30551));
-            PlayMenuItem.Click += new System.EventHandler(buttonTest_Click);
+            PlayMenuItem.Click += new System.EventHandler(StartSlideshow);
             // 
             // stopToolStripMenuItem
             // 
             stopToolStripMenuItem.Image = Images.media_stop;
             stopToolStripMenuItem.Name = SettingKeyLookup.Get(30596);
             resources.ApplyResources(stopToolStripMenuItem, SettingKeyLookup.Get(30596));
-            stopToolStripMenuItem.Click += new System.EventHandler(toolStripButtonStop_Click);
+            stopToolStripMenuItem.Click += new System.EventHandler(StopSlideshow);
             // 
             // toolStripMenuItem3
             // 
@@ -1206,7 +1206,7 @@ namespace VideoWallpaperCreator
             // 
             restoreToolStripMenuItem.Name = SettingKeyLookup.Get(30676);
             resources.ApplyResources(restoreToolStripMenuItem, SettingKeyLookup.Get(30676));
-            restoreToolStripMenuItem.Click += new System.EventHandler(notifyIconTray_MouseClick);
+            restoreToolStripMenuItem.Click += new System.EventHandler(OnRestoreFromTray);
             // 
             // toolStripMenuItem5
             // 

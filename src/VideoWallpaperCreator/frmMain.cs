@@ -49,7 +49,7 @@ namespace VideoWallpaperCreator
         ImagesTable.Rows[i]["Safe"] = true; 
     }
 
-    private void menuStripDifferenceMode_AND_PreviousRenderItem_Click(System.Object sender, System.EventArgs e)
+    private void OnFfmpegMode1Click(System.Object sender, System.EventArgs e)
     {
       FfmpegMode1MenuItem.Checked = true;
       FfmpegMode2MenuItem.Checked = false;
@@ -58,28 +58,28 @@ namespace VideoWallpaperCreator
       Settings.Default.FFMPEG64Bit = 1;
     }
 
-    private void menuStripDifferenceMode_PreviousRenderMinusThisRenderItem_Click(System.Object sender, System.EventArgs e)
+    private void OnFfmpegMode2Click(System.Object sender, System.EventArgs e)
     {
       FfmpegMode1MenuItem.Checked = false;
       FfmpegMode2MenuItem.Checked = true;
       Settings.Default.FFMPEG64Bit = 2;
     }
 
-    private void toolStripButtonRespacingLarge_Click(System.Object sender, System.EventArgs e)
+    private void ApplyFastPreset(System.Object sender, System.EventArgs e)
     {
-      // Large spacing pairs radius 10 with a 100 gap; small spacing pairs radius 1 with a 2000
-      // gap.
+      // The fast preset pairs a minimum of 10 with a 100 ms interval; the slow preset pairs a
+      // minimum of 1 with a 2000 ms interval.
       MinimumBox.Value = 10;
       IntervalBox.Value = 100;
     }
 
-    private void toolStripButtonRespacingSmall_Click(System.Object sender, System.EventArgs e)
+    private void ApplySlowPreset(System.Object sender, System.EventArgs e)
     {
       MinimumBox.Value = 1;
       IntervalBox.Value = 2000;
     }
 
-    private void buttonTest_Click(System.Object sender, System.EventArgs e)
+    private void StartSlideshow(System.Object sender, System.EventArgs e)
     {
       try
       {
@@ -99,12 +99,12 @@ namespace VideoWallpaperCreator
         this.SlideTimer.Enabled = true;
         PlayButton.Enabled = false;
         StopButton.Enabled = true;
-        ViewNext(null, null);
+        ShowNextWallpaper(null, null);
       }
       finally { Cursor = null; }
     }
 
-    private void toolStripButtonStop_Click(System.Object sender, System.EventArgs e)
+    private void StopSlideshow(System.Object sender, System.EventArgs e)
     {
       SlideTimer.Enabled = false;
       ReloadTimer.Enabled = false;
@@ -118,7 +118,7 @@ namespace VideoWallpaperCreator
       StopButton.Enabled = false;
     }
 
-    private void ViewNext(object sender, EventArgs e)
+    private void ShowNextWallpaper(object sender, EventArgs e)
     {
       // An empty images folder leaves nothing to show, so the timer stops.
       if (_wallpaperImages.Count == 0)
@@ -140,12 +140,12 @@ namespace VideoWallpaperCreator
     }
 
     /// <summary>
-    /// ReloadTimer's first tick, 60 seconds after toolStripButtonStart_Click, ends the whole
-    /// test; the gap value set in buttonTest_Click stays the per-image delay.
+    /// ReloadTimer's first tick, 60 seconds after OnTestStart, ends the whole test; the interval
+    /// set in StartSlideshow stays the per-image delay.
     /// </summary>
-    private void SlideshowTimer_Tick(object sender, EventArgs e)
+    private void OnTestEnd(object sender, EventArgs e)
     {
-      toolStripButtonStop_Click(null, null);
+      StopSlideshow(null, null);
       if (Settings.Default.ShowMsgTestEnd)
       {
         frmMsgCheckBox f = new frmMsgCheckBox(frmMsgCheckBox.MsgModeEnum.OnTestEnd, string.Format(@"Flash test has finished.
@@ -155,7 +155,7 @@ Do you think the wallpaper had too much or not enough flashing?"));
       }
     }
 
-    private void toolStripButtonStart_Click(System.Object sender, System.EventArgs e)
+    private void OnTestStart(System.Object sender, System.EventArgs e)
     {
       if (Settings.Default.ShowMsgTestStart)
       {
@@ -167,13 +167,13 @@ This will take over the desktop wallpaper and will change it quickly.
 Continue with Test?"));
         f.Show(this);
       }
-      buttonTest_Click(null, null);
+      StartSlideshow(null, null);
       ReloadTimer.Enabled = true;
 
       StopButton.Enabled = true;
     }
 
-    private void checkBoxRunOnWindowsStartup_CheckedChanged(object sender, EventArgs e)
+    private void OnRunAtStartupChanged(object sender, EventArgs e)
     {
       bool ok = RunOnWindowsStartupHelper.SetRunAtWindowsStartup(RunAtStartupCheckBox.Checked, VideoWallpaperMaker.APPLICATIONNAME);
       // When the startup setting cannot be written, the check box is flipped back so it matches
@@ -182,7 +182,7 @@ Continue with Test?"));
         RunAtStartupCheckBox.Checked = !RunAtStartupCheckBox.Checked;
     }
 
-    private void menuStripRunAtWindowsStartup_Click(System.Object sender, System.EventArgs e)
+    private void OnMinimizeToTrayChanged(System.Object sender, System.EventArgs e)
     {
       Settings.Default.MinimizeToSystemTray = MinimizeToTrayMenuItem.Checked;
     }
@@ -205,7 +205,7 @@ Continue with Test?"));
       }
     }
 
-    private void notifyIconTray_MouseClick(System.Object sender, System.EventArgs e)
+    private void OnRestoreFromTray(System.Object sender, System.EventArgs e)
     {
       try
       {
@@ -224,7 +224,7 @@ Continue with Test?"));
       finally { _programmaticallyChangingForm = false; }
     }
 
-    private void menuStripLoopVideos_Click(System.Object sender, System.EventArgs e)
+    private void OnLoopVideosChanged(System.Object sender, System.EventArgs e)
     {
       Settings.Default.LoopVideos = LoopVideosMenuItem.Checked;
     }
@@ -266,7 +266,7 @@ Continue with Test?"));
     }
     #endregion
 
-    private void menuStripFileAdd_Click(object sender, EventArgs e)
+    private void OnAddFileClick(object sender, EventArgs e)
     {
       AddFile(Path.Combine(Application.StartupPath, "SampleFiles.csv"));
     }
