@@ -23,30 +23,30 @@ namespace VideoWallpaperCreator
     /// <summary>
     /// The video list the grid shows: a file's path, its associated icon and its Safe mark.
     /// </summary>
-    internal DataTable ImagesTable = new DataTable();
+    internal DataTable VideosTable = new DataTable();
     private List<WallpaperImage> _wallpaperImages = new List<WallpaperImage>();
-    private int _minWallpaperIndex;
-    private int _maxWallpaperIndex;
+    private int _nextWallpaperIndex;
+    private int _lastWallpaperIndex;
     private bool _programmaticallyChangingForm;
 
     public frmMain()
     {
       InitializeComponent();
-      ImagesTable.Columns.Add(SettingKeyLookup.Get(23305), typeof(string));
-      ImagesTable.Columns.Add(SettingKeyLookup.Get(23288), typeof(Image));
-      ImagesTable.Columns.Add("Safe", typeof(bool));
+      VideosTable.Columns.Add(SettingKeyLookup.Get(23305), typeof(string));
+      VideosTable.Columns.Add(SettingKeyLookup.Get(23288), typeof(Image));
+      VideosTable.Columns.Add("Safe", typeof(bool));
     }
 
     internal void AddFile(string path)
     {
-      ImagesTable.Rows.Add(path, Icon.ExtractAssociatedIcon(path).ToBitmap(), false);
+      VideosTable.Rows.Add(path, Icon.ExtractAssociatedIcon(path).ToBitmap(), false);
     }
 
     private void cmdSafeAll_Click(System.Object sender, System.EventArgs e)
     {
       // Every row is marked safe.
-      for (int i = 0; i < ImagesTable.Rows.Count; i++)
-        ImagesTable.Rows[i]["Safe"] = true; 
+      for (int i = 0; i < VideosTable.Rows.Count; i++)
+        VideosTable.Rows[i]["Safe"] = true; 
     }
 
     private void OnFfmpegMode1Click(System.Object sender, System.EventArgs e)
@@ -93,9 +93,9 @@ namespace VideoWallpaperCreator
         // Sorting relies on WallpaperImage's own comparison, which fixes the order the images are
         // shown in.
         _wallpaperImages.Sort();
-        _minWallpaperIndex = 0;
+        _nextWallpaperIndex = 0;
         // With no files this becomes -1, making the range empty.
-        this._maxWallpaperIndex = _wallpaperImages.Count - 1;
+        this._lastWallpaperIndex = _wallpaperImages.Count - 1;
         this.SlideTimer.Enabled = true;
         PlayButton.Enabled = false;
         StopButton.Enabled = true;
@@ -126,14 +126,14 @@ namespace VideoWallpaperCreator
         SlideTimer.Enabled = false;
         return;
       }
-      bool ok = VideoWallpaperMaker.SetWallpaper(_wallpaperImages[_minWallpaperIndex].Filepath);
-      _minWallpaperIndex++;
+      bool ok = VideoWallpaperMaker.SetWallpaper(_wallpaperImages[_nextWallpaperIndex].Filepath);
+      _nextWallpaperIndex++;
       // After the last image the index wraps to 0 when looping is on; otherwise the timer stops
       // and the index stays one past the end.
-      if (_minWallpaperIndex > _maxWallpaperIndex)
+      if (_nextWallpaperIndex > _lastWallpaperIndex)
       {
         if (Settings.Default.LoopVideos)
-          _minWallpaperIndex = 0;
+          _nextWallpaperIndex = 0;
         else
           SlideTimer.Enabled = false;
       }
@@ -273,14 +273,14 @@ Continue with Test?"));
 
     #region video list
     /// <summary>
-    /// The rows of ImagesTable selected in the grid, in list order.
+    /// The rows of VideosTable selected in the grid, in list order.
     /// </summary>
     private List<DataRow> SelectedDataRows()
     {
       List<DataRow> rows = new List<DataRow>();
       foreach (DataGridViewRow row in dgVideo.SelectedRows)
         rows.Add(((DataRowView)row.DataBoundItem).Row);
-      rows.Sort((a, b) => ImagesTable.Rows.IndexOf(a).CompareTo(ImagesTable.Rows.IndexOf(b)));
+      rows.Sort((a, b) => VideosTable.Rows.IndexOf(a).CompareTo(VideosTable.Rows.IndexOf(b)));
       return rows;
     }
 
@@ -306,11 +306,11 @@ Continue with Test?"));
       if (dgVideo.CurrentRow == null)
         return;
       DataRow row = ((DataRowView)dgVideo.CurrentRow.DataBoundItem).Row;
-      int to = Math.Max(0, Math.Min(ImagesTable.Rows.Count - 1, place(ImagesTable.Rows.IndexOf(row))));
-      DataRow moved = ImagesTable.NewRow();
+      int to = Math.Max(0, Math.Min(VideosTable.Rows.Count - 1, place(VideosTable.Rows.IndexOf(row))));
+      DataRow moved = VideosTable.NewRow();
       moved.ItemArray = row.ItemArray;
-      ImagesTable.Rows.Remove(row);
-      ImagesTable.Rows.InsertAt(moved, to);
+      VideosTable.Rows.Remove(row);
+      VideosTable.Rows.InsertAt(moved, to);
       dgVideo.ClearSelection();
       dgVideo.CurrentCell = dgVideo.Rows[to].Cells[0];
       dgVideo.Rows[to].Selected = true;
@@ -378,7 +378,7 @@ Continue with Test?"));
     private void tsbRemove_Click(object sender, EventArgs e)
     {
       foreach (DataRow row in SelectedDataRows())
-        ImagesTable.Rows.Remove(row);
+        VideosTable.Rows.Remove(row);
     }
 
     private void tsbUp_Click(object sender, EventArgs e)
@@ -404,13 +404,13 @@ Continue with Test?"));
     private void tsbDuplicate_Click(object sender, EventArgs e)
     {
       foreach (DataRow row in SelectedDataRows())
-        ImagesTable.Rows.Add(row.ItemArray);
+        VideosTable.Rows.Add(row.ItemArray);
     }
 
     private void ct_saveList_Click(object sender, EventArgs e)
     {
       if (saveFileDialog1.ShowDialog(this) == DialogResult.OK)
-        File.WriteAllLines(saveFileDialog1.FileName, ListedFiles(ImagesTable.Rows.Cast<DataRow>()));
+        File.WriteAllLines(saveFileDialog1.FileName, ListedFiles(VideosTable.Rows.Cast<DataRow>()));
     }
 
     private void contextMenuStrip1_Opening(object sender, System.ComponentModel.CancelEventArgs e)
@@ -456,7 +456,7 @@ Continue with Test?"));
       {
         Cursor = Cursors.WaitCursor;
         StringBuilder report = new StringBuilder();
-        foreach (BatchResult result in VideoWallpaperMaker.CreateWallpaperImages(ListedFiles(ImagesTable.Rows.Cast<DataRow>()), IntervalBox.Value))
+        foreach (BatchResult result in VideoWallpaperMaker.CreateWallpaperImages(ListedFiles(VideosTable.Rows.Cast<DataRow>()), IntervalBox.Value))
           report.AppendLine(result.Outfilepath + " : " + (result.HasError ? "Error: " : "") + result.Msg);
         PlayButton.Enabled = VideoWallpaperMaker.GetPlayingEnabled();
         PlayMenuItem.Enabled = PlayButton.Enabled;
@@ -489,7 +489,7 @@ Continue with Test?"));
     #region window
     private void frmMain_Load(object sender, EventArgs e)
     {
-      dgVideo.DataSource = ImagesTable;
+      dgVideo.DataSource = VideosTable;
       FfmpegMode1MenuItem.Checked = Settings.Default.FFMPEG64Bit == 1;
       FfmpegMode2MenuItem.Checked = Settings.Default.FFMPEG64Bit == 2;
       MinimizeToTrayMenuItem.Checked = Settings.Default.MinimizeToSystemTray;

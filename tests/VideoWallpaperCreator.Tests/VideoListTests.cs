@@ -35,8 +35,8 @@ namespace VideoWallpaperCreator.Tests
             string sample = Path.Combine(Application.StartupPath, "SampleFiles.csv");
             string[] folder = Directory.GetFiles(Videos.Folder);
             Assert.Equal(new[] { Videos.A, folder[0], folder[1], sample, Videos.B, Videos.A }, Ui.Listed(form));
-            Assert.IsAssignableFrom<Image>(form.ImagesTable.Rows[0][SettingKeyLookup.Get(23288)]);
-            Assert.Equal(false, form.ImagesTable.Rows[0]["Safe"]);
+            Assert.IsAssignableFrom<Image>(form.VideosTable.Rows[0][SettingKeyLookup.Get(23288)]);
+            Assert.Equal(false, form.VideosTable.Rows[0]["Safe"]);
             form.Close();
         }
 
@@ -132,7 +132,7 @@ namespace VideoWallpaperCreator.Tests
         {
             frmMain form = OpenWith(Videos.A, Videos.B);
             form.ct_editOption1.PerformClick();
-            Assert.All(form.ImagesTable.Rows.Cast<System.Data.DataRow>(), row => Assert.Equal(true, row["Safe"]));
+            Assert.All(form.VideosTable.Rows.Cast<System.Data.DataRow>(), row => Assert.Equal(true, row["Safe"]));
             form.Close();
         }
     }

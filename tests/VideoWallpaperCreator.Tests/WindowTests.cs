@@ -13,7 +13,7 @@ namespace VideoWallpaperCreator.Tests
         public void WindowHoldsItsPartsAndFileExitClosesIt()
         {
             frmMain form = Ui.Open();
-            Assert.Same(form.ImagesTable, form.dgVideo.DataSource);
+            Assert.Same(form.VideosTable, form.dgVideo.DataSource);
             Assert.Equal(new[] { "File", "Edit", "Options", "Wallpaper", "Language", "Info", "Buy", "Share", "Help" },
                 Array.ConvertAll(new[] { form.ct_fileMenu, form.ct_editMenu, form.ct_options, form.ct_wallpaperMenu, form.ct_selectLanguage, form.ct_infoItem, form.ct_buy, form.ct_socialMedia, form.ct_Help }, i => i.Text));
             Assert.Equal(12, form.toolStrip1.Items.Count);
