@@ -126,7 +126,7 @@ namespace VideoWallpaperCreator
         SlideTimer.Enabled = false;
         return;
       }
-      bool ok = VideoWallpaperMaker.SetWallpaper(_wallpaperImages[_nextWallpaperIndex].Filepath);
+      VideoWallpaperMaker.SetWallpaper(_wallpaperImages[_nextWallpaperIndex].Filepath);
       _nextWallpaperIndex++;
       // After the last image the index wraps to 0 when looping is on; otherwise the timer stops
       // and the index stays one past the end.
@@ -148,9 +148,9 @@ namespace VideoWallpaperCreator
       StopSlideshow(null, null);
       if (Settings.Default.ShowMsgTestEnd)
       {
-        frmMsgCheckBox f = new frmMsgCheckBox(frmMsgCheckBox.MsgModeEnum.OnTestEnd, string.Format(@"Flash test has finished.
+        frmMsgCheckBox f = new frmMsgCheckBox(frmMsgCheckBox.MsgModeEnum.OnTestEnd, @"Flash test has finished.
 
-Do you think the wallpaper had too much or not enough flashing?"));
+Do you think the wallpaper had too much or not enough flashing?");
         f.Show(this);
       }
     }
@@ -159,12 +159,12 @@ Do you think the wallpaper had too much or not enough flashing?"));
     {
       if (Settings.Default.ShowMsgTestStart)
       {
-        frmMsgCheckBox f = new frmMsgCheckBox(frmMsgCheckBox.MsgModeEnum.OnTestStart, string.Format(@"Start Flash Test.
+        frmMsgCheckBox f = new frmMsgCheckBox(frmMsgCheckBox.MsgModeEnum.OnTestStart, @"Start Flash Test.
 
 
 This will take over the desktop wallpaper and will change it quickly.
 
-Continue with Test?"));
+Continue with Test?");
         f.Show(this);
       }
       StartSlideshow(null, null);
@@ -234,15 +234,12 @@ Continue with Test?"));
     {
       if (m.Msg == MessageHelper.WM_COPYDATA)
       {
-        MessageHelper.COPYDATASTRUCT mystr = new MessageHelper.COPYDATASTRUCT();
-        Type mytype = mystr.GetType();
         // The lParam of WM_COPYDATA is marshalled into COPYDATASTRUCT so lpData can be compared
         // with the text another instance sends.
-        mystr = (MessageHelper.COPYDATASTRUCT)m.GetLParam(mytype);
-        string info = mystr.lpData;
+        MessageHelper.COPYDATASTRUCT data = (MessageHelper.COPYDATASTRUCT)m.GetLParam(typeof(MessageHelper.COPYDATASTRUCT));
         // Only this exact string brings the window back; any other WM_COPYDATA payload is passed
         // on to base.WndProc unchanged.
-        if (info == "SINGLEINSTANCEMESSAGE")
+        if (data.lpData == "SINGLEINSTANCEMESSAGE")
         {
           // resurface this application
           Show();
