@@ -12,7 +12,7 @@ namespace VideoProbe
 		/// Shared static buffers filled by the stderr handler; RunFfmpegProbe resets both, so only
 		/// one probe may run at a time.
 		/// </summary>
-		private static string text = "";
+		private static string stderrText = "";
 		private static string lastline = "";
         public static VideoWallpaperCreator.MediaInfo ParseMediaInfo(string file, string info)
         {
@@ -129,13 +129,11 @@ namespace VideoProbe
 					text += Labels.Translate("Frame rate") + " : " + frameRate + " fps\r\n";
 					text += Labels.Translate("Bit rate") + " : " + bitRate + " kb/s\r\n";
 					copyLine = false;
-					decimal colorDepth;
 					try
 					{
 						// Drops the last three characters of the bit-depth token before parsing.
 						// If parsing fails, ColorDepth keeps its previous value.
-						colorDepth = decimal.Parse(parts[3].Substring(0, parts[3].Length - 3), new System.Globalization.CultureInfo("en-GB"));
-						minfo.ColorDepth = colorDepth;
+						minfo.ColorDepth = decimal.Parse(parts[3].Substring(0, parts[3].Length - 3), new System.Globalization.CultureInfo("en-GB"));
 					}
 					catch { }
 					// en-GB uses "." as the decimal separator, so "29.97" parses the same under
@@ -149,7 +147,6 @@ namespace VideoProbe
 				}
 				else if (line.StartsWith("Video"))
 				{
-					var index = line.IndexOf(":");
 					// Searches the whole dump rather than this line, so it always reports the
 					// first "Codec ID" entry. The text from after the label to the end of that
 					// line is copied, including the colon. A dump without one reports no codec.
@@ -166,8 +163,6 @@ namespace VideoProbe
 					copyLine = false;
 					var index = line.IndexOf(":");
 					var sized = decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
-					var siz = sized / 1024;
-					var sizm = sized / 1000;
 				}
 				else if (line.StartsWith("Width"))
 				{
@@ -229,17 +224,17 @@ namespace VideoProbe
 					var index = line.IndexOf(":");
 					var bitrate = decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
 					// Converts to thousands for display, e.g. 128000 becomes 128.000.
-					var dd = bitrate / 1000;
-					text += Labels.Translate("Audio Bitrate") + " : " + dd.ToString("000.000") + "\r\n";
-					minfo.AudioBitrate = dd;
+					var bitrateKb = bitrate / 1000;
+					text += Labels.Translate("Audio Bitrate") + " : " + bitrateKb.ToString("000.000") + "\r\n";
+					minfo.AudioBitrate = bitrateKb;
 				}
 				else if (isGeneral && line.StartsWith("Sampling rate "))
 				{
 					copyLine = false;
 					var index = line.IndexOf(":");
-					var bitrate = decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
-					text += Labels.Translate("Samplig rate") + " : " + bitrate.ToString("000.000") + "\r\n";
-					minfo.AudioSamplingRate = bitrate;
+					var samplingRate = decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
+					text += Labels.Translate("Samplig rate") + " : " + samplingRate.ToString("000.000") + "\r\n";
+					minfo.AudioSamplingRate = samplingRate;
 				}
 				else if (isGeneral && line.StartsWith("Channel(s) "))
 				{
@@ -266,8 +261,8 @@ namespace VideoProbe
 					copyLine = false;
 					text += "\r\n" + Labels.Translate("-- Time -- ") + "\r\n";
 					var index = line.IndexOf(":");
-					var Duration = (int)decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
-					TimeSpan t = new TimeSpan(0, 0, Duration);
+					var seconds = (int)decimal.Parse(line.Substring(index + 1), new System.Globalization.CultureInfo("en-GB"));
+					TimeSpan t = new TimeSpan(0, 0, seconds);
 					text += Labels.Translate("Duration") + " : " + t.Hours.ToString("00") + ":" + t.Minutes.ToString("00") + ":" + t.Seconds.ToString("00") + "\r\n";
 				}
 				else if (line.StartsWith("Display aspect ratio"))
@@ -312,12 +307,12 @@ namespace VideoProbe
             p.OutputDataReceived += new DataReceivedEventHandler(p_OutputDataReceived);
             p.ErrorDataReceived += new DataReceivedEventHandler(p_ErrorDataReceived);
             p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            text = "";
+            stderrText = "";
 			lastline = "";
             // The path is quoted so spaces survive. With no output file given, ffmpeg prints the
             // input details and build info to stderr and exits.
             p.StartInfo.Arguments = @"-i " + "\"" + file + "\"" + " -hide_banner";
-            bool b = p.Start();
+            p.Start();
             // Stderr is read asynchronously before waiting, so a full pipe cannot stall the child
             // process.
             p.BeginErrorReadLine();
@@ -328,28 +323,24 @@ namespace VideoProbe
             p.Close();
             p.Dispose();
             p = null;
-            string content = text;
             // Returns the text between "built with" and the next ")"; returns "" when the marker
             // is absent.
-            int start = content.IndexOf("built with");
+            int start = stderrText.IndexOf("built with");
             if (start > 0)
             {
                 start += "built with".Length;
-                int end = content.IndexOf(")", start);
-                string result = content.Substring(start, end - start);
-                return result;
+                int end = stderrText.IndexOf(")", start);
+                return stderrText.Substring(start, end - start);
             }
             return "";
 		}
 
 		static void p_ErrorDataReceived(object sender,DataReceivedEventArgs e)
 		{
-			var RezStr = e.Data;
-
-			Console.WriteLine(RezStr);
+			Console.WriteLine(e.Data);
 			// A null Data marks end of stream; lastline keeps the last real line.
-			if(RezStr != null)lastline = RezStr;
-			text = text + RezStr + "\r\n";
+			if(e.Data != null)lastline = e.Data;
+			stderrText = stderrText + e.Data + "\r\n";
 		}
 
 		static void p_OutputDataReceived(object sender,DataReceivedEventArgs e)
