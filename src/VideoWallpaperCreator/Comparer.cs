@@ -96,7 +96,7 @@ namespace VideoProbe
                 }
 
                 VideoWallpaperCreator.Levenshtein l = new VideoWallpaperCreator.Levenshtein();
-                int newper = 100-l.ComputeSimilarity(a, b);
+                int newper = 100-l.ComputeDistancePercent(a, b);
 
                 if (newper > fuzzyPower && newper <= fuzzyPercent)
                 {
@@ -122,7 +122,7 @@ namespace VideoProbe
             try
             {
                 VideoWallpaperCreator.Levenshtein l = new VideoWallpaperCreator.Levenshtein();
-                int newper = 100 - l.ComputeSimilarity(realcodename, candidateCodename);
+                int newper = 100 - l.ComputeDistancePercent(realcodename, candidateCodename);
                 
 
                 {

@@ -8,12 +8,12 @@ namespace VideoWallpaperCreator
         public Levenshtein() { }
 
         /// <summary>
-        /// Despite the name, this returns the edit distance as a percentage of the longer string,
-        /// so higher means more different; callers take 100 minus it. Integer division rounds down:
+        /// Returns the edit distance as a percentage of the longer string, so higher means more
+        /// different; callers take 100 minus it. Integer division rounds down:
         /// "kitten" and "sitting" have distance 3, and 100 * 3 / 7 gives 42. Two empty strings give
         /// 0, and one empty string gives 100.
         /// </summary>
-        public int ComputeSimilarity(string sRow, string sCol)
+        public int ComputeDistancePercent(string sRow, string sCol)
         {
             if (Math.Max(sRow.Length, sCol.Length) > Math.Pow(2, 31))
             {
@@ -99,10 +99,10 @@ namespace VideoWallpaperCreator
         }
 
         /// <summary>
-        /// Gives the same percentage as ComputeSimilarity, but builds the full matrix, so memory
-        /// grows with the product of both lengths. It also writes the raw distance to the console.
+        /// Gives the same percentage as ComputeDistancePercent, but builds the full matrix, so
+        /// memory grows with the product of both lengths. It also writes the raw distance to the console.
         /// </summary>
-        public int ComputeMatrixSimilarity(string sNew, string sOld)
+        public int ComputeMatrixDistancePercent(string sNew, string sOld)
         {
             int[,] matrix;                 // matrix   
             int iRow;                      // iteration var for rows

@@ -67,8 +67,8 @@ namespace VideoWallpaperCreator.Tests
         public void BothLevenshteinMethodsGiveTheDistancePercentage(string a, string b, int percent)
         {
             Levenshtein levenshtein = new Levenshtein();
-            Assert.Equal(percent, levenshtein.ComputeSimilarity(a, b));
-            Assert.Equal(percent, levenshtein.ComputeMatrixSimilarity(a, b));
+            Assert.Equal(percent, levenshtein.ComputeDistancePercent(a, b));
+            Assert.Equal(percent, levenshtein.ComputeMatrixDistancePercent(a, b));
         }
 
         [Fact]
