@@ -29,29 +29,17 @@ namespace VideoWallpaperCreator
         {
             string f1 = Path.GetFileNameWithoutExtension(this.Filepath);
             int split1 = f1.IndexOf("-");
-            string v1 = f1.Substring("project_".Length, split1 - "project_".Length);
-            int v1int = int.Parse(v1);
-
-            string vv1 = f1.Substring(split1 + 1);
-            int vv1int = int.Parse(vv1);
+            int video1 = int.Parse(f1.Substring("project_".Length, split1 - "project_".Length));
+            int frame1 = int.Parse(f1.Substring(split1 + 1));
 
             string f2 = o.ShortFilename;
             int split2 = f2.IndexOf("-");
-            string v2 = f2.Substring("project_".Length, split2 - "project_".Length);
-            int v2int = int.Parse(v2);
+            int video2 = int.Parse(f2.Substring("project_".Length, split2 - "project_".Length));
+            int frame2 = int.Parse(f2.Substring(split2 + 1));
 
-            string vv2 = f2.Substring(split2 + 1);
-            int vv2int = int.Parse(vv2);
-
-            if (v1int < v2int) { return v1int.CompareTo(v2int); }
-            if (v1int > v2int) { return v1int.CompareTo(v2int); }
-            return vv1int.CompareTo(vv2int);
-
+            if (video1 < video2) { return video1.CompareTo(video2); }
+            if (video1 > video2) { return video1.CompareTo(video2); }
+            return frame1.CompareTo(frame2);
         }
-
-
-
-
-
     }
 }
