@@ -22,21 +22,20 @@ namespace VideoProbe
         {
             try
             {
-                string s = co;
-                if (s == string.Empty) return -1;
-                int index1 = s.IndexOf("user=");
+                if (co == string.Empty) return -1;
+                int index1 = co.IndexOf("user=");
                 if (index1 < 0)
                 {
                     return -1;
                 }
                 index1 = index1 + "user=".Length;
-                int index2 = s.IndexOf("&", index1);
+                int index2 = co.IndexOf("&", index1);
                 if (index2 < 0)
                 {
                     //the string ends directly after "user=index"
                     return -1;
                 }
-                return int.Parse(s.Substring(index1, index2-index1));
+                return int.Parse(co.Substring(index1, index2-index1));
             }
             catch
             {
@@ -53,24 +52,23 @@ namespace VideoProbe
         {
             try
             {
-                string s = co;
-                if (s == string.Empty) return "user=" + num.ToString() + "&";
-                int index1 = s.IndexOf("user=");
+                if (co == string.Empty) return "user=" + num.ToString() + "&";
+                int index1 = co.IndexOf("user=");
                 if (index1 < 0)
                 {
-                    return co += "user=" + num.ToString() + "&";
+                    return co + "user=" + num.ToString() + "&";
                 }
                 index1 = index1 + "user=".Length;
-                int index2 = s.IndexOf("&", index1);
+                int index2 = co.IndexOf("&", index1);
                 if (index2 < 0)
                 {
                     //the string ends directly after "user=index"
-                    return co += "user=" + num.ToString() + "&";
+                    return co + "user=" + num.ToString() + "&";
                 }
 
-                return s.Substring(0, index1) +
+                return co.Substring(0, index1) +
                        num.ToString() +
-                       s.Substring(index2, co.Length - index2);
+                       co.Substring(index2, co.Length - index2);
 
 
             }
